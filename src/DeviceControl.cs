@@ -961,6 +961,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 			this.Name = "DeviceControl";
 			this.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("$this.RightToLeft")));
 			this.Size = ((System.Drawing.Size)(resources.GetObject("$this.Size")));
+			this.Load += new System.EventHandler(this.DeviceControl_Load);
 			((System.ComponentModel.ISupportInitialize)(this.udLoopNo)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.udUnitNo)).EndInit();
 			this.ResumeLayout(false);
