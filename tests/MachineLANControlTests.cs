@@ -32,10 +32,7 @@ namespace TALSARIX_HETH.Tests
         {
             using (Host host = new Host())
             {
-                host.Api["[node],model"] = "2";
-                host.Api["[node],ipaddress"] = "127.0.0.5";
-                host.Api["[node],portno"] = "5000";
-                MachineLANControl page = host.OpenLan();
+                MachineLANControl page = OpenWithStoredSettings(host);
 
                 Assert.Equal(2, Host.Get<ComboBox>(page, "cbSeries").SelectedIndex);
                 Assert.Equal(new[] { "127", "0", "0", "5" }, new[] { IpBox(page, "A"), IpBox(page, "B"), IpBox(page, "C"), IpBox(page, "D") });
@@ -66,10 +63,7 @@ namespace TALSARIX_HETH.Tests
         {
             using (Host host = new Host())
             {
-                host.Api["[node],model"] = "2";
-                host.Api["[node],ipaddress"] = "127.0.0.5";
-                host.Api["[node],portno"] = "5000";
-                MachineLANControl page = host.OpenLan();
+                MachineLANControl page = OpenWithStoredSettings(host);
 
                 Host.Press(page, "bnDefault");
 
@@ -102,6 +96,14 @@ namespace TALSARIX_HETH.Tests
                     Assert.Equal("3000", Host.Get<NumericUpDown>(page, "udDestPortNo").Text);
                 }
             }
+        }
+
+        private static MachineLANControl OpenWithStoredSettings(Host host)
+        {
+            host.Api["[node],model"] = "2";
+            host.Api["[node],ipaddress"] = "127.0.0.5";
+            host.Api["[node],portno"] = "5000";
+            return host.OpenLan();
         }
 
         private static string IpBox(Control page, string letter)
