@@ -12,9 +12,15 @@ static class Program
     [STAThread]
     static int Main(string[] args)
     {
+        bool lan = args.Length == 1 && args[0] == "lan";
+        if (!lan && args.Length != 2 && args.Length != 3)
+        {
+            Console.Error.WriteLine("usage: Example lan | Example guidsystemdevice|guibitdevice|guiworddevice 0|1|2 [ADDRESS]");
+            return 2;
+        }
         DriverApi api = new DriverApi();
         Form form = new Form();
-        if (args.Length == 1 && args[0] == "lan")
+        if (lan)
         {
             MachineLANControl page = new MachineLANControl();
             page.m_api = api;
@@ -36,7 +42,7 @@ static class Program
             form.Controls.Add(page);
             form.Controls.Add(ok);
         }
-        else if (args.Length == 2 || args.Length == 3)
+        else
         {
             api["dev,model"] = args[1];
             if (args.Length == 3)
@@ -53,11 +59,6 @@ static class Program
             form.Text = "Device address";
             form.ClientSize = pad.Size;
             form.Controls.Add(pad);
-        }
-        else
-        {
-            Console.Error.WriteLine("usage: Example lan | Example guidsystemdevice|guibitdevice|guiworddevice 0|1|2 [ADDRESS]");
-            return 2;
         }
         Application.Run(form);
         return 0;
