@@ -89,15 +89,14 @@ namespace BradeVel.BaseClasses.EditDriver
             }
 
             // WR and WN are bit names too: they are taken as such when a bit number follows.
-            bool isBit = Array.IndexOf(BitNames, name) >= 0 &&
-                         (Array.IndexOf(WordNames, name) < 0 || number.Length == 2);
-            if (isBit)
+            int bitIndex = Array.IndexOf(BitNames, name), wordIndex = Array.IndexOf(WordNames, name);
+            if (bitIndex >= 0 && (wordIndex < 0 || number.Length == 2))
             {
                 item[3] |= BitName;
-                item[2] = BitCodes[Array.IndexOf(BitNames, name)];
+                item[2] = BitCodes[bitIndex];
             }
             else
-                item[2] = WordCodes[Array.IndexOf(WordNames, name)];
+                item[2] = WordCodes[wordIndex];
 
             item[bEndian ? 5 : 4] = (byte)address;
             item[bEndian ? 4 : 5] = (byte)(address >> 8);
