@@ -1659,9 +1659,14 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 				return;
 			}
 
-			// KeyPress lets only digits and backspace through. Convert.ToInt32 still throws on
-			// text it cannot parse.
-			int nNo = System.Convert.ToInt32(this.textBox1.Text);
+			// KeyPress lets only digits and backspace through; pasted text that is no number is
+			// put back to the last number, as a refused key would leave it.
+			int nNo;
+			if(!System.Int32.TryParse(this.textBox1.Text, out nNo))
+			{
+				this.textBox1.Text = nNowLoopNo.ToString();
+				return;
+			}
 			nNowLoopNo = nNo;
 			if(nNo <= (int)this.udLoopNo.Maximum && nNo >= (int)this.udLoopNo.Minimum)
 			{
@@ -1680,7 +1685,12 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 				return;
 			}
 
-			int nNo = System.Convert.ToInt32(this.textBox2.Text);
+			int nNo;
+			if(!System.Int32.TryParse(this.textBox2.Text, out nNo))
+			{
+				this.textBox2.Text = nNowUnitNo.ToString();
+				return;
+			}
 			nNowUnitNo = nNo;
 			// udUnitNo ranges from 0 to 63; out-of-range numbers are kept in nNowUnitNo only, for
 			// the save check.

@@ -128,6 +128,12 @@ namespace TALSARIX_HETH.Tests
                 Assert.Equal(2m, Host.Get<NumericUpDown>(pad, "udLoopNo").Value);
                 Assert.Equal(63m, Host.Get<NumericUpDown>(pad, "udUnitNo").Value);
 
+                // Pasted text that is no number is put back to the last number.
+                Host.Get<TextBox>(pad, "textBox1").Text = "x";
+                Host.Get<TextBox>(pad, "textBox2").Text = "x";
+                Assert.Equal("2", Host.Get<TextBox>(pad, "textBox1").Text);
+                Assert.Equal("63", Host.Get<TextBox>(pad, "textBox2").Text);
+
                 Host.Press(pad, "BtnEnt");
                 Assert.Equal("2/63/DM1F", host.Api["dev,address"]);
                 Assert.Equal(1, host.ClosedCount);
