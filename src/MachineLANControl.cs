@@ -347,12 +347,11 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
             TextBox ipC = (TextBox)ControlGet("textIpC");
             TextBox ipD = (TextBox)ControlGet("textIpD");
             DDX_Text(bSave, ipControl, string.Format("[node],{0}", "ipaddress"));
-            // UInt32.Parse throws if an octet box is empty or not numeric, so the fields must hold
-            // digits after the exchange.
-            OldipAddress0 = UInt32.Parse(ipA.Text);
-            OldipAddress1 = UInt32.Parse(ipB.Text);
-            OldipAddress2 = UInt32.Parse(ipC.Text);
-            OldipAddress3 = UInt32.Parse(ipD.Text);
+            // An octet box that is empty or not numeric leaves its field at zero.
+            UInt32.TryParse(ipA.Text, out OldipAddress0);
+            UInt32.TryParse(ipB.Text, out OldipAddress1);
+            UInt32.TryParse(ipC.Text, out OldipAddress2);
+            UInt32.TryParse(ipD.Text, out OldipAddress3);
         }
 
         private void SetDestPortNo(bool bSave) {

@@ -55,6 +55,12 @@ namespace TALSARIX_HETH.Tests
                 Assert.Equal("1", host.Api["[node],model"]);
                 Assert.Equal("127.168.0.9", host.Api["[node],ipaddress"]);
                 Assert.Equal("2000", host.Api["[node],portno"]);
+
+                // An emptied address box still lets the port be stored.
+                Host.Get<TextBox>(page, "textIpC").Text = "";
+                TypePort(page, "3000");
+                Assert.Equal(0u, page.UpdateData(true));
+                Assert.Equal("3000", host.Api["[node],portno"]);
             }
         }
 
