@@ -1103,14 +1103,12 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 		/// </summary>
 		private void BtnBack_Click(object sender, System.EventArgs e)
 		{
-			TextBox	textCtrl = null;
-
-			textCtrl = (TextBox)ControlGet("EditAddress");
+			TextBox	textCtrl = (TextBox)ControlGet("EditAddress");
 
 			int nStart = textCtrl.SelectionStart;
 			int nLength = textCtrl.SelectionLength;
 
-			string strTmp = textCtrl.Text.ToString();
+			string strTmp = textCtrl.Text;
 
 			// 何も選択がなく一番最初にキャレットがあるとき
 			if( nLength == 0 && nStart == 0 )
@@ -1148,14 +1146,12 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 		/// </summary>
 		private void AddAddressString( string strAdd )
 		{
-			TextBox	textCtrl = null;
-
-			textCtrl = (TextBox)ControlGet("EditAddress");
+			TextBox	textCtrl = (TextBox)ControlGet("EditAddress");
 
 			int nStart = textCtrl.SelectionStart;
 			int nLength = textCtrl.SelectionLength;
 
-			string strTmp = textCtrl.Text.ToString();
+			string strTmp = textCtrl.Text;
 
 			if( nLength > 0 )
 				strTmp = strTmp.Remove(nStart, nLength);
@@ -1216,7 +1212,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 			{
 				case "guidsystemdevice":
 					ComboDeviceType.Items.Add("WR");
-					this.m_Tbl[(int)0] = "WR";
+					this.m_Tbl[0] = "WR";
 					break;
 
 				case "guibitdevice":		
@@ -1422,14 +1418,12 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 			if(m_Tbl.Count == 0 )
 				return uint.MaxValue;
 
-			object oType;
 			ushort usModel;
 			string strTmp;
 
 			try
 			{
-				oType = m_api["dev,model"];
-				usModel = System.Convert.ToUInt16( oType );
+				usModel = System.Convert.ToUInt16( m_api["dev,model"] );
 
 				if(bSave == true)
 				{
@@ -1532,9 +1526,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 						
 							// Byte 2 of the device item is the key into m_Tbl, using the codes set
 							// in ControlInitialize; for example, 130 gives "M" in the bit group.
-							ushort usDevice = (ushort)devdata[2];							
-
-							string strDisp = (string)m_Tbl[(int)usDevice];
+							string strDisp = (string)m_Tbl[(int)devdata[2]];
 							// A code that has no prefix for this group and model falls through to
 							// loading the default address.
 							if( strDisp != null &&
@@ -1668,7 +1660,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 				return;
 			}
 			nNowLoopNo = nNo;
-			if(nNo <= (int)this.udLoopNo.Maximum && nNo >= (int)this.udLoopNo.Minimum)
+			if(nNo <= this.udLoopNo.Maximum && nNo >= this.udLoopNo.Minimum)
 			{
 				// Setting Value raises udLoopNo_ValueChanged, which writes the same text back. The
 				// round trip stops there because neither value changes again.
@@ -1694,7 +1686,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 			nNowUnitNo = nNo;
 			// udUnitNo ranges from 0 to 63; out-of-range numbers are kept in nNowUnitNo only, for
 			// the save check.
-			if(nNo <= (int)this.udUnitNo.Maximum && nNo >= (int)this.udUnitNo.Minimum)
+			if(nNo <= this.udUnitNo.Maximum && nNo >= this.udUnitNo.Minimum)
 			{
 				this.udUnitNo.Value = nNo;
 			}
@@ -1703,7 +1695,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 		private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// Character 8 is backspace, which is let through so the field can still be edited.
-			if(e.KeyChar < (char)'0' || e.KeyChar > (char)'9' )
+			if(e.KeyChar < '0' || e.KeyChar > '9' )
 			{
 				if( e.KeyChar != 8)
 					e.Handled = true;
@@ -1713,7 +1705,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH
 
 		private void textBox2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar < (char)'0' || e.KeyChar > (char)'9' )
+			if(e.KeyChar < '0' || e.KeyChar > '9' )
 			{
 				if( e.KeyChar != 8)
 				  e.Handled = true;
