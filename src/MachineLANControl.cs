@@ -22,7 +22,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
         private IPControl ipControl;
         private uint OldipAddress3 = 1;
         private System.Windows.Forms.NumericUpDown udDestPortNo;
-        private decimal decDestPortNoOldVal = (decimal)1024;
+        private decimal decDestPortNoOldVal = 1024;
         private System.Windows.Forms.Label lbDestPortNo;
         private System.Windows.Forms.Label lbDestIpAddress;
 
@@ -68,10 +68,10 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
             this.ModelMsg.Text = title;
             
             // Set the column title text from the labels
-            m_TitleTbl[string.Format("[node],{0}", "ipaddress")] = lbDestIpAddress.Text;
+            m_TitleTbl["[node],ipaddress"] = lbDestIpAddress.Text;
             // Column titles take the label text, so they follow the resource language.
-            m_TitleTbl[string.Format("[node],{0}", "portno")] = lbDestPortNo.Text;
-            m_TitleTbl[string.Format("[node],{0}", "model")] = this.lbSeries.Text;
+            m_TitleTbl["[node],portno"] = lbDestPortNo.Text;
+            m_TitleTbl["[node],model"] = this.lbSeries.Text;
         }
         // <summary>
         // Clean up any resources being used.
@@ -336,7 +336,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
         private void SetDesSeries(bool bSave) {
             // Combo positions 0, 1 and 2 map to the stored strings "0", "1" and "2", so they must
             // stay in step with the three Series entries added in the constructor.
-            DDX_Combo(bSave, this.cbSeries, string.Format("[node],{0}", "model"),
+            DDX_Combo(bSave, this.cbSeries, "[node],model",
             new string[]{"0", "1","2"});
         }
 
@@ -346,7 +346,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
             TextBox ipB = (TextBox)ControlGet("textIpB");
             TextBox ipC = (TextBox)ControlGet("textIpC");
             TextBox ipD = (TextBox)ControlGet("textIpD");
-            DDX_Text(bSave, ipControl, string.Format("[node],{0}", "ipaddress"));
+            DDX_Text(bSave, ipControl, "[node],ipaddress");
             // An octet box that is empty or not numeric leaves its field at zero.
             UInt32.TryParse(ipA.Text, out OldipAddress0);
             UInt32.TryParse(ipB.Text, out OldipAddress1);
@@ -373,7 +373,7 @@ namespace BradeVel.Drivers.TALSARIX_HETH {
                 udDestPortNo.Text = decDestPortNoOldVal.ToString();
                 udDestPortNo.Value = decDestPortNoOldVal;
             }
-            DDX_Text(bSave, udDestPortNo, string.Format("[node],{0}", "portno"));
+            DDX_Text(bSave, udDestPortNo, "[node],portno");
             // The port that passed the exchange becomes the fallback for the next invalid entry;
             // it starts at 1024, the control's minimum.
             decDestPortNoOldVal = udDestPortNo.Value;
